@@ -1,4 +1,8 @@
+using System;
 using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
 using Xunit;
 
 namespace FenteTo.Resources.Tests
@@ -41,6 +45,17 @@ namespace FenteTo.Resources.Tests
             Assert.Equal("Retype Password", byKey);
             Assert.Equal(Language._EditorString_ConfirmPassword_Duplicate_1_, byKey);
             Assert.Null(Language.ResourceManager.GetString("NoSuchKey", Language.Culture));
+        }
+
+        [Fact]
+        public void EveryResourcePropertyAnswersANonEmptyValue()
+        {
+            var resources = typeof(Language).GetProperties(BindingFlags.Public | BindingFlags.Static)
+                .Where(property => property.PropertyType != typeof(ResourceManager) && property.PropertyType != typeof(CultureInfo))
+                .ToList();
+
+            Assert.Equal(3017, resources.Count);
+            Assert.Empty(resources.Where(property => string.IsNullOrEmpty(Convert.ToString(property.GetValue(null)))).Select(property => property.Name));
         }
     }
 }
