@@ -256,7 +256,7 @@ namespace FenteTo.Resources {
         }
         
         /// <summary>
-        ///    紙づまり に類似した文字列を検索します。
+        ///   紙づまり に類似した文字列を検索します。
         /// </summary>
         public static string NotificationTypes_PaperJam_Name {
             get {

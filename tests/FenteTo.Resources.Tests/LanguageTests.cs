@@ -19,6 +19,15 @@ namespace FenteTo.Resources.Tests
         }
 
         [Fact]
+        public void TextsNameWhatTheirKeysDo()
+        {
+            Assert.Equal("Select All", Language.Button_SelectAll_Label);
+            Assert.Equal("Select None", Language.Button_SelectNone_Label);
+            Assert.Equal("Width in inch", Language.ScalingSetting_Width_Tooltip);
+            Assert.Equal("紙づまり", Language.NotificationTypes_PaperJam_Name);
+        }
+
+        [Fact]
         public void IsImperialValueIsFalse()
         {
             Assert.False(Language.IsImperial_Value);

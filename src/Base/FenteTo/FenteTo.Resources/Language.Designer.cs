@@ -1136,7 +1136,7 @@ namespace FenteTo.Resources {
         }
         
         /// <summary>
-        /// Looks up a localized string similar to Height in inch.
+        /// Looks up a localized string similar to Width in inch.
         /// </summary>
         public static string ScalingSetting_Width_Tooltip {
             get {

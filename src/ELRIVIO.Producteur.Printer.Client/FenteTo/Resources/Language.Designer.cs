@@ -219,7 +219,7 @@ namespace FenteTo.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Select None.
+        ///   Looks up a localized string similar to Select All.
         /// </summary>
         public static string Button_SelectAll_Label {
             get {
@@ -237,7 +237,7 @@ namespace FenteTo.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Select All.
+        ///   Looks up a localized string similar to Select None.
         /// </summary>
         public static string Button_SelectNone_Label {
             get {
